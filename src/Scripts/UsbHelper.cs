@@ -48,10 +48,8 @@ namespace MDUpdateTool.Scripts
 
         public static long ConvertBytesToMegabytes(long bytes)
         {
-            // Integer megabytes rounded toward zero, for example 5,767,168 bytes gives 5. The
-            // float conversion loses precision above 16 MiB of bytes, which can shift the result
-            // slightly for large values.
-            return (long)(((float)bytes / 1024f / 1024f));
+            // Integer megabytes rounded toward zero, for example 5,767,168 bytes gives 5.
+            return (bytes / 1024 / 1024);
         }
 
 
