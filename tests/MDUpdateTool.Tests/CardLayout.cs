@@ -27,11 +27,11 @@ namespace MDUpdateTool.Tests
             return Path.Combine(Root, "TORLAVEX", "ROM", "ROM" + number);
         }
 
-        public void addGames(int romNumber, int count, string prefix = "JOGO")
+        public void addGames(int romNumber, int count)
         {
             for (int i = 0; i < count; i++)
             {
-                File.WriteAllBytes(Path.Combine(Rom(romNumber), prefix + i.ToString("000") + ".bin"), new byte[0]);
+                File.WriteAllBytes(Path.Combine(Rom(romNumber), "JOGO" + i.ToString("000") + ".bin"), new byte[0]);
             }
         }
 

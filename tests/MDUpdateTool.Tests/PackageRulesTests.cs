@@ -46,7 +46,7 @@ namespace MDUpdateTool.Tests
             using (CardLayout card = new CardLayout(1, 1, 1, 1, 1))
             using (CardLayout package = new CardLayout())
             {
-                package.addGames(1, 100, "NOVO");
+                package.addGames(1, 100);
                 string folder = UsbHelper.GetInstance().getFolderWithFreeSpace(card.Root);
                 Assert.Equal("ROM6", folder);
 
