@@ -151,8 +151,9 @@ namespace MDUpdateTool.Scripts
             // Sorting with the invariant culture gives the same move order on every machine, so
             // which games fill which folder does not depend on the user's locale.
             Array.Sort<string>(filenames, StringComparer.InvariantCulture);
-            foreach (string filename in filenames)
+            for (int fileIndex = 0; fileIndex < filenames.Length; fileIndex++)
             {
+                string filename = filenames[fileIndex];
                 // Free space is counted again before every file, from the .bin files already in
                 // the folder, so files moved earlier in this loop are included.
                 folderFreeSpace = UsbHelper.GetInstance().checkFolderSpace(removableDriveName, folderWithFreeSpace);
@@ -169,13 +170,17 @@ namespace MDUpdateTool.Scripts
                     }
                     catch (Exception ex)
                     {
-                        //sometimes for an strange reason it throws an exception,
-                        //but it's not clear the reason yet, so we ignore.
+                        throw new Exception(Path.GetFileName(filename) + ": " + ex.Message);
                     }
+                }
+                else
+                {
+                    // The folder is full, so this file is tried again in the next folder.
+                    --fileIndex;
                 }
 
 
-                // The count is lowered for every file, including one skipped because the folder
+                // The count is lowered for every file, including one held back because the folder
                 // reported no space. When it reaches zero, the destination moves to the next
                 // folder in the circular list. For example, 2 free slots give two moves before the
                 // switch.
@@ -195,7 +200,7 @@ namespace MDUpdateTool.Scripts
                     break;
                 }
 
-            }// end-of-foreach
+            }// end-of-for
 
         }
 

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using MDUpdateTool.Scripts;
 using Xunit;
@@ -56,6 +57,30 @@ namespace MDUpdateTool.Tests
                 Assert.Equal(2, card.Games(1));
                 Assert.Equal(1, card.Games(2));
                 Assert.Equal(0, package.Games(1));
+            }
+
+            using (CardLayout card = new CardLayout(99, 1, 1, 1, 1))
+            using (CardLayout package = new CardLayout())
+            {
+                package.addGames(1, 100);
+                new MegaDriveDirectory(package.Root).copy(card.Rom(6), card.Root, "ROM6");
+
+                Assert.Equal(99, card.Games(1));
+                Assert.Equal(2, card.Games(2));
+                Assert.Equal(0, package.Games(1));
+            }
+        }
+
+
+        [Fact]
+        public void CopyReportsAGameThatCannotBeMoved()
+        {
+            using (CardLayout card = new CardLayout(1))
+            using (CardLayout package = new CardLayout(1))
+            {
+                Exception ex = Assert.Throws<Exception>(() => new MegaDriveDirectory(package.Root).copy(card.Rom(1), card.Root, "ROM1"));
+                Assert.StartsWith("JOGO000.bin: ", ex.Message);
+                Assert.Equal(1, package.Games(1));
             }
         }
     }
