@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;              // FileAttributes, FileInfo, Path
 using System.IO.Compression;  //ZipFile, ExtractToDirectory()
-using System.Linq;            //Count()
 
 
 
@@ -94,7 +93,6 @@ namespace MDUpdateTool.Scripts
             string driveLabel = "";
             string removableDriveName = "";
             string megadriveName = "";
-            int maxSpace = -1;
 
             // The card is recognised only by the "MEGA-DRIVE" volume label. If no such drive is
             // ready, the method throws before anything is extracted.
@@ -113,9 +111,6 @@ namespace MDUpdateTool.Scripts
 
             try
             {
-                String szDirectory = Path.Combine(removableDriveName, "TORLAVEX", "ROM", "ROM3");
-
-
                 // ExtractToDirectory throws if a file in the archive already exists under
                 // extractPath, so the target must not already hold files from the package.
                 ZipFile.ExtractToDirectory(packagePath, extractPath);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;  //List<>
 using System.IO;
-using System.IO.Compression; //ZipFile
 
 
 
@@ -165,7 +164,6 @@ namespace MDUpdateTool.Scripts
             try
             {
                 string folderWithSpace = "";
-                string romCompleteFolder = Path.Combine(removableDriveName, "TORLAVEX", "ROM");;
                 int tempSpace = 0;
                 int maxSpace = -1;
 
@@ -197,7 +195,6 @@ namespace MDUpdateTool.Scripts
             {
                 int totalGamesInSdcard = 0;
                 string romCompleteFolder = Path.Combine(removableDriveName, "TORLAVEX", "ROM");
-                totalGamesInSdcard = 0;
 
                 //Check all ROM folders and get total games in Sdcard
                 foreach (string item in this.mReadOnlyRomFolder)
