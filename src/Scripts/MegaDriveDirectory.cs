@@ -206,8 +206,8 @@ namespace MDUpdateTool.Scripts
            Int32 GamesInFolder = 0;
            // Every mdi.bin under the root is deleted before counting, so it is never counted as a
            // game and is never moved by copy, which uses the same *.bin pattern.
-           String[] fileToSkip = Directory.GetFiles(mRootPath, "mdi.bin", SearchOption.AllDirectories);
-           foreach (string file in fileToSkip)
+           String[] mdiFiles = Directory.GetFiles(mRootPath, "mdi.bin", SearchOption.AllDirectories);
+           foreach (string file in mdiFiles)
            {
                File.Delete(file);
            }

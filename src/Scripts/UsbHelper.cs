@@ -212,22 +212,22 @@ namespace MDUpdateTool.Scripts
 
 
 
-        public bool checkZipFolders(String zipExtractPath, ref int totalGamesInSdcard)
+        public bool checkZipFolders(String zipExtractPath, ref int totalGamesInPackage)
         {
             try
             {
                 string romCompleteFolder = Path.Combine(zipExtractPath, "TORLAVEX", "ROM");
-                int tempSpace = 0;
-                totalGamesInSdcard = 0;
+                int gamesInFolder = 0;
+                totalGamesInPackage = 0;
 
-                //Check all ROM folders and get total games in Sdcard
+                //Check all ROM folders and get total games in the package
                 foreach (string item in this.mReadOnlyRomFolder)
                 {
-                    tempSpace = Directory.GetFiles(Path.Combine(romCompleteFolder, item), "*.bin", SearchOption.AllDirectories).Length;
-                    totalGamesInSdcard += tempSpace;
+                    gamesInFolder = Directory.GetFiles(Path.Combine(romCompleteFolder, item), "*.bin", SearchOption.AllDirectories).Length;
+                    totalGamesInPackage += gamesInFolder;
                     // Returns false as soon as one folder holds more than 99 files.
-                    // totalGamesInSdcard then covers only the folders counted up to that point.
-                    if (tempSpace > MAX_GAMES_FOLDER)
+                    // totalGamesInPackage then covers only the folders counted up to that point.
+                    if (gamesInFolder > MAX_GAMES_FOLDER)
                     {
                         return false;
                     }
