@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using MDUpdateTool.Scripts;
 
 
 
@@ -15,7 +16,7 @@ namespace MDUpdateTool.Tests
 
         public CardLayout(params int[] gamesInFolder)
         {
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < UsbHelper.MAX_ROM_FOLDER; i++)
             {
                 Directory.CreateDirectory(Rom(i + 1));
                 addGames(i + 1, i < gamesInFolder.Length ? gamesInFolder[i] : 0);
